@@ -1,8 +1,8 @@
 using UnityEngine;
 
 public partial class cameramove : MonoBehaviour {
-	
-	
+	public float rotationspeed = 1;
+	float rotX;
 	
 	// Use this for initialization
 	void Start () {

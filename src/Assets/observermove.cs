@@ -1,7 +1,9 @@
 using UnityEngine;
 
 public partial class observermove : MonoBehaviour {
-	
+	public float speed = 10;
+	public float rotationspeed = 1;
+	float rotY;
 		
 	// Use this for initialization
 	void Start () {
